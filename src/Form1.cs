@@ -182,7 +182,9 @@ namespace WindowsFormsApplication1
         private void Form1_Resize(object sender, EventArgs e)
         {
             // A minimized form reports zero size, and dividing by it would give an infinite scale.
-            if (ClientSize.Width == 0 || ClientSize.Height == 0)
+            // Before almacena has recorded the baseline (orix still 0), autoscaling inside
+            // InitializeComponent also raises Resize, and there is nothing to scale yet.
+            if (orix == 0 || ClientSize.Width == 0 || ClientSize.Height == 0)
                 return;
             escalax = orix / ClientSize.Width;
             escalay = oriy / ClientSize.Height;
