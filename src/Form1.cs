@@ -111,7 +111,9 @@ namespace WindowsFormsApplication1
                 if((c is NumericUpDown) || (c is Label) || (c is CheckBox)) {
                     c.Left = (int)(xs[a] / escalax);
                     c.Top = (int)(ys[a] / escalay);
+                    Font viejo = c.Font;
                     c.Font = new Font(FontFamily.GenericSansSerif,(float)(fs[a] / escalax));
+                    if (viejo != Font) viejo.Dispose(); // a control without a font of its own returns the form's
                     a++;
                 }
             }
