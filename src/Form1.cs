@@ -111,9 +111,11 @@ namespace WindowsFormsApplication1
                 if((c is NumericUpDown) || (c is Label) || (c is CheckBox)) {
                     c.Left = (int)(xs[a] / escalax);
                     c.Top = (int)(ys[a] / escalay);
-                    Font viejo = c.Font;
-                    c.Font = new Font(FontFamily.GenericSansSerif,(float)(fs[a] / escalax));
-                    if (viejo != Font) viejo.Dispose(); // a control without a font of its own returns the form's
+                    Font viejo = c.Font, nuevo = new Font(FontFamily.GenericSansSerif,(float)(fs[a] / escalax));
+                    c.Font = nuevo;
+                    // The setter keeps the control's own font when the new one equals it, and a control
+                    // without a font of its own returns the form's, which stays: dispose only the unused one.
+                    if (c.Font != nuevo) nuevo.Dispose(); else if (viejo != Font) viejo.Dispose();
                     a++;
                 }
             }
